@@ -1,6 +1,11 @@
 using UnityEngine;
 
 public partial class Spin : MonoBehaviour {
+	public float speed = 10f;
+	public GameObject[] objects;
+	public GameObject anaglyphCam, regularCam;
+	int index;
+	bool anaglyph;
 	void Start(){
 		Cursor.visible = false;
 	}

@@ -5,6 +5,8 @@ public partial class SpinFree : MonoBehaviour {
 	public bool clockwise = true;
 	public float direction = 1f;
 	public float directionChangeSpeed = 2f;
+	public bool spin = true;
+	public bool spinParent;
 	// Update is called once per frame
 	void Update () {
 		// After a reversal direction sits below 1 and climbs back at 2/directionChangeSpeed per
