@@ -1,8 +1,8 @@
-// Plays the Unity engine: builds the scene, sets the fields as the inspector would, calls Start and Update each frame.
+// Plays the engine: builds the scene, sets fields as the inspector would, calls Start and Update each frame.
 using System;
 using UnityEngine;
 
-var spin = new Spin { objects = new[] { new GameObject(), new GameObject() }, anaglyphCam = new(), regularCam = new() };
+var spin = new Spin { objects = [new(), new()], anaglyphCam = new(), regularCam = new() };
 spin.objects[1].SetActive(false);
 spin.anaglyphCam.SetActive(false);
 var ring = new SpinFree();

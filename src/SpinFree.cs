@@ -12,7 +12,7 @@ public partial class SpinFree : MonoBehaviour {
 		// After a reversal direction sits below 1 and climbs back at 2/directionChangeSpeed per
 		// second; with the default 2 it rises from -1 to 1 in two seconds.
 		if(direction<1)
-			direction += Time.deltaTime/(directionChangeSpeed/2);
+			direction = Mathf.Min(1, direction + Time.deltaTime/(directionChangeSpeed/2));
 		if(spin){
 			if(clockwise){
 				// Spinning the parent turns every sibling under it too; this assumes a parent

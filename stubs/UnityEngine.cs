@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, which can't run here: only the members the scripts use.
+// A plain stand-in for the Unity engine, which can't run here: called members only.
 namespace UnityEngine {
 	public enum KeyCode { None, Space, Escape, Mouse0 }
 	public static class Input {
@@ -6,6 +6,7 @@ namespace UnityEngine {
 		public static bool GetKeyDown(KeyCode key) => down == key;
 		public static bool GetMouseButtonDown(int button) => down == KeyCode.Mouse0 + button;
 	}
+	public static class Mathf { public static float Min(float a, float b) => System.Math.Min(a, b); }
 	public static class Time { public static float deltaTime; }
 	public static class Cursor { public static bool visible = true; }
 	public static class Application { public static void Quit() => System.Environment.Exit(0); }
