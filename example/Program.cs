@@ -1,4 +1,4 @@
-// Plays the engine: builds the scene, sets fields as the inspector would, calls Start and Update each frame.
+// Plays the Unity engine: builds the scene, sets the fields as the inspector would, calls Start and Update each frame.
 using System;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, which can't run here: called members only.
+// A plain stand-in for the Unity engine, which can't run here: only the members the scripts use.
 namespace UnityEngine {
 	public enum KeyCode { None, Space, Escape, Mouse0 }
 	public static class Input {
