@@ -18,13 +18,13 @@ public partial class SpinFree : MonoBehaviour {
 				// Spinning the parent turns every sibling under it too; this assumes a parent
 				// exists.
 				if(spinParent)
-					transform.parent.transform.Rotate(Vector3.up, speed*direction*Time.deltaTime);
+					transform.parent.Rotate(Vector3.up, speed*direction*Time.deltaTime);
 				else
 					transform.Rotate(Vector3.up, speed*direction*Time.deltaTime);
 			}
 			else{
 				if(spinParent)
-					transform.parent.transform.Rotate(-Vector3.up, speed*direction*Time.deltaTime);
+					transform.parent.Rotate(-Vector3.up, speed*direction*Time.deltaTime);
 				else
 					transform.Rotate(-Vector3.up, speed*direction*Time.deltaTime);
 			}

@@ -17,7 +17,6 @@ namespace UnityEngine {
 	public class Transform {
 		public Transform parent;
 		public Vector3 eulerAngles;
-		public Transform transform => this;
 		public void Rotate(float x, float y, float z) => eulerAngles = new(eulerAngles.x + x, eulerAngles.y + y, eulerAngles.z + z);
 		public void Rotate(Vector3 axis, float angle) => Rotate(axis.x * angle, axis.y * angle, axis.z * angle);
 	}
